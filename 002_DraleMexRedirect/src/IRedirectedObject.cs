@@ -1,0 +1,7 @@
+/*
+ * Marks an object held on another server, which IRemoteServerGateway reads and changes.
+ */
+namespace DraleMex.Redirect {
+    public interface IRedirectedObject {
+    }
+}
